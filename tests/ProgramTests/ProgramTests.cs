@@ -170,6 +170,9 @@ namespace ProgramTests
         [InlineData("060_UnknownSize", "90\n85\n-99\n",
             "Enter Score1: ((-99 to exit)) Enter Score2: ((-99 to exit)) Enter Score3: ((-99 to exit)) "
             + "The number of scores: 2\n")]
+        [InlineData("060_UnknownSize", "90\nabc\n\n85\n-99\n",
+            "Enter Score1: ((-99 to exit)) Enter Score2: ((-99 to exit)) Enter Score2: ((-99 to exit)) "
+            + "Enter Score2: ((-99 to exit)) Enter Score3: ((-99 to exit)) The number of scores: 2\n")]
         [InlineData("061_sum", "", "2 + 3 = 5\n4 + 5 = 9\n")]
         [InlineData("062_ExcDemo5", "",
             "4 / 2 is 2\nSome exception occurred. \n16 / 4 is 4\n32 / 4 is 8\nSome exception occurred. \n"
@@ -208,6 +211,15 @@ namespace ProgramTests
             Assert.NotEqual(0, exit);
             Assert.Contains("System.DivideByZeroException", error);
             Assert.Equal("", output);
+        }
+
+        [Fact]
+        public void UnknownSizeCountsPastOneHundredScoresUntilInputEnds()
+        {
+            var (exit, output, error) = Run("mono", Exe("060_UnknownSize"), string.Concat(Enumerable.Repeat("7\n", 101)));
+
+            Assert.True(exit == 0, error);
+            Assert.EndsWith("Enter Score102: ((-99 to exit)) The number of scores: 101\n", output);
         }
 
         /// <summary>
