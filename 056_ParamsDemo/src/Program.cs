@@ -1,5 +1,4 @@
 using System;
-using ParamsDemo;
 
 namespace ParamsDemo
 {
